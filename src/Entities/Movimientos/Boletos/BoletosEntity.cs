@@ -1,0 +1,36 @@
+namespace BrisaTo.Api.Core.Entities.Movimientos.Boletos;
+/// <summary>
+/// Ticket sold at a ticket office, later charged on a vehicle.
+/// </summary>
+public class BoletosEntity
+{
+    public int IdRegistro { get; set; }
+    public int IdVenta { get; set; }
+    public string Folio { get; set; }
+    public string TipoBoleto { get; set; }
+    /// <summary>
+    /// Validity in whole hours; the expiry moment is held separately as text.
+    /// </summary>
+    public int VigenciaHoras { get; set; }
+    public string FechaHoraVencimiento { get; set; }
+    public string Estatus { get; set; }
+    public int IdTaquilla { get; set; }
+    public string NombreTaquilla { get; set; }
+    public string NombreTaquillero { get; set; }
+    public string NombreRevendedor { get; set; }
+    public string NombreTarifa { get; set; }
+    public string RutaTarifa { get; set; }
+    public decimal PrecioPorBoleto { get; set; }
+    public string TipoDePago { get; set; }
+    public string NombreUnidad { get; set; }
+    public string RutaUnidad { get; set; }
+    public string Imei { get; set; }
+    public string Latitud { get; set; }
+    public string Longitud { get; set; }
+    /// <summary>
+    /// Time the ticket was charged on a vehicle, kept apart from its registration time.
+    /// </summary>
+    public string FechaDeCobroEnUnidad { get; set; }
+    public string UsuarioRegistro { get; set; }
+    public string FechaRegistro { get; set; }
+}
